@@ -64,6 +64,18 @@ namespace _module {
       _381_n = new BigInteger(0);
       _382_i = new BigInteger(0);
       _383_x = ((startArray)[(int)(_382_i)]);
+      while ((_382_i) < (new BigInteger((startArray).Length))) {
+        _383_x = ((startArray)[(int)(_382_i)]);
+        BigInteger _389_j;
+        _389_j = _381_n;
+        while (((_389_j) > (BigInteger.Zero)) && (((sortedArray)[(int)((_389_j) - (new BigInteger(1)))]) > (_383_x))) {
+          (sortedArray)[(int)(_389_j)] = (sortedArray)[(int)((_389_j) - (new BigInteger(1)))];
+          _389_j = (_389_j) - (new BigInteger(1));
+        }
+        (sortedArray)[(int)(_389_j)] = _383_x;
+        _381_n = (_381_n) + (new BigInteger(1));
+        _382_i = (_382_i) + (new BigInteger(1));
+      }
     }
     public static void findMin(BigInteger[] startArray, BigInteger startIndex, out BigInteger minValue)
     {
@@ -77,9 +89,8 @@ namespace _module {
         return ;
       }
       minValue = (startArray)[(int)(startIndex)];
-      _384_i = (_384_i) + (new BigInteger(1));
       // Each pass takes the smaller of elements i and i+1, then keeps the smaller of that and the
-      // running minimum. With { 12, 7, 8, 18, 26, 14 } from 0, the pairs are (7,8), (8,18),
+      // running minimum. With { 12, 7, 8, 18, 26, 14 } from 0, the pairs are (12,7), (7,8), (8,18),
       // (18,26) and (26,14), so the result is 7.
       while ((_384_i) < ((new BigInteger((startArray).Length)) - (new BigInteger(1)))) {
         BigInteger _385_tempMin;
